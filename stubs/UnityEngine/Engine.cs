@@ -174,14 +174,17 @@ namespace UnityEngine
 		static void Due(Invocation inv)
 		{
 			if (inv.target.destroyed || inv.target.gameObject.destroyed) { invokes.Remove(inv); return; }
-			if (inv.due > Time.time || !invokes.Contains(inv)) return;
-			if (inv.repeat > 0f) inv.due += inv.repeat; else invokes.Remove(inv);
-			if (inv.animationEvent)
+			// a repeating invoke faster than the frame runs several times in it, as Unity catches up
+			while (inv.due <= Time.time && invokes.Contains(inv) && !inv.target.destroyed)
 			{
-				var anim = (Animator)inv.target;
-				if (anim.enabled && anim.gameObject.activeInHierarchy) anim.gameObject.SendMessage(inv.method);
+				if (inv.repeat > 0f) inv.due += inv.repeat; else invokes.Remove(inv);
+				if (inv.animationEvent)
+				{
+					var anim = (Animator)inv.target;
+					if (anim.enabled && anim.gameObject.activeInHierarchy) anim.gameObject.SendMessage(inv.method);
+				}
+				else Run(inv.target, inv.method, null, false);
 			}
-			else Run(inv.target, inv.method, null, false);
 		}
 
 		internal static void Step(Coroutine co)

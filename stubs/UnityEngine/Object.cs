@@ -17,13 +17,13 @@ namespace UnityEngine
 
 		public static bool operator ==(Object a, Object b)
 		{
-			bool aNull = a is null || a.destroyed, bNull = b is null || b.destroyed;
-			if (aNull || bNull) return aNull && bNull;
+			if (a is null) return b is null || b.destroyed;
+			if (b is null) return a.destroyed;
 			return ReferenceEquals(a, b);
 		}
 		public static bool operator !=(Object a, Object b) { return !(a == b); }
 		public static implicit operator bool(Object o) { return o != null; }
-		public override bool Equals(object other) { return other is Object o ? this == o : other == null && destroyed; }
+		public override bool Equals(object other) { return ReferenceEquals(this, other) || other == null && destroyed; }
 		public override int GetHashCode() { return base.GetHashCode(); }
 		public override string ToString() { return name; }
 

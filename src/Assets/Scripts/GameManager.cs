@@ -458,6 +458,7 @@ public class GameManager : MonoBehaviour {
 		SoundManager.Instance.ClickSound();
 		if(!newSlimeDictionaryOpen){
 			newSlimeDictionary.SetActive(true);
+			GameObject.Find("BookManager").SendMessage("UnlockSlimeBook");
 		}else{
 			newSlimeDictionary.SetActive(false);
 		}
