@@ -88,19 +88,21 @@ namespace UnityEngine
 			Time.time += Time.deltaTime;
 			if (Time.timeScale > 0f) Physics();
 			Mouse();
-			foreach (var mb in Behaviours().Where(b => b.awoken && !b.started && b.enabled).ToList())
+			// what exists at the start of the frame gets its Start, then Update and LateUpdate; what is made meanwhile waits a frame
+			var behaviours = Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
+			foreach (var mb in behaviours.Where(b => b.awoken && !b.started).ToList())
 			{
-				if (mb.destroyed || !mb.gameObject.activeInHierarchy) continue;
+				if (mb.destroyed || !mb.enabled || !mb.gameObject.activeInHierarchy) continue;
 				mb.started = true;
 				Run(mb, "Start", null, true);
 			}
-			foreach (var mb in Behaviours().Where(b => b.started && b.enabled).ToList())
-				if (!mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "Update", null, false);
+			foreach (var mb in behaviours)
+				if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "Update", null, false);
 			foreach (var co in coroutines.ToList()) Resume(co);
 			coroutines.RemoveAll(c => c.done);
 			foreach (var inv in invokes.ToList()) Due(inv);
-			foreach (var mb in Behaviours().Where(b => b.started && b.enabled).ToList())
-				if (!mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "LateUpdate", null, false);
+			foreach (var mb in behaviours)
+				if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "LateUpdate", null, false);
 			keyDown = null;
 			foreach (var entry in destroyQueue.Where(e => e.Value <= Time.time).ToList())
 			{
@@ -108,11 +110,6 @@ namespace UnityEngine
 				DestroyNow(entry.Key);
 			}
 			if (pendingScene.HasValue) LoadPending();
-		}
-
-		static IEnumerable<MonoBehaviour> Behaviours()
-		{
-			return Live().SelectMany(g => g.components).OfType<MonoBehaviour>().Where(b => !b.destroyed);
 		}
 
 		// ---- messages ----
@@ -244,14 +241,25 @@ namespace UnityEngine
 		{
 			var colliders = Live().Where(g => g.activeInHierarchy)
 				.SelectMany(g => g.components.OfType<BoxCollider2D>()).Where(c => c.enabled && !c.destroyed).ToList();
+			var order = new Dictionary<BoxCollider2D, int>();
+			for (int i = 0; i < colliders.Count; i++) order[colliders[i]] = i;
+			var lefts = colliders.Select(Left).ToArray();
+			var sorted = colliders.ToArray();
+			Array.Sort(lefts, sorted);
+			var leftList = lefts.ToList();
+			float widest = colliders.Count == 0 ? 0f : colliders.Max(c => c.size.x);
 			var now = new HashSet<(Collider2D, Collider2D)>();
-			for (int i = 0; i < colliders.Count; i++)
-				for (int j = i + 1; j < colliders.Count; j++)
+			// only pairs with a receiver of the messages matter: each such box against the boxes whose x ranges meet it
+			foreach (var a in colliders.Where(c => Listens(c.gameObject)))
+			{
+				int j = leftList.BinarySearch(Left(a) - widest);
+				for (j = j < 0 ? ~j : j; j < sorted.Length && lefts[j] < Left(a) + a.size.x; j++)
 				{
-					BoxCollider2D a = colliders[i], b = colliders[j];
+					BoxCollider2D b = sorted[j];
 					if (a.gameObject == b.gameObject || !Overlap(a, b)) continue;
-					now.Add((a, b));
+					now.Add(order[a] < order[b] ? (a, b) : (b, a));
 				}
+			}
 			foreach (var (a, b) in now)
 			{
 				if (a.destroyed || b.destroyed) continue;
@@ -261,6 +269,21 @@ namespace UnityEngine
 				if (!now.Contains((a, b)) && !a.gameObject.destroyed && !b.gameObject.destroyed)
 					Touch(a, b, a.isTrigger || b.isTrigger ? "OnTriggerExit2D" : "OnCollisionExit2D");
 			contacts = now;
+		}
+
+		static float Left(BoxCollider2D c) { return c.transform.position.x + c.offset.x - c.size.x / 2; }
+
+		static readonly string[] contactMessages = { "OnCollisionStay2D", "OnCollisionExit2D", "OnTriggerStay2D", "OnTriggerExit2D" };
+		static readonly Dictionary<Type, bool> listeners = new Dictionary<Type, bool>();
+		static bool Listens(GameObject go)
+		{
+			foreach (var c in go.components)
+			{
+				if (!listeners.TryGetValue(c.GetType(), out bool listens))
+					listeners[c.GetType()] = listens = c is MonoBehaviour && contactMessages.Any(m => Find(c.GetType(), m) != null);
+				if (listens) return true;
+			}
+			return false;
 		}
 
 		static bool Overlap(BoxCollider2D a, BoxCollider2D b)
@@ -273,8 +296,8 @@ namespace UnityEngine
 		static void Touch(Collider2D a, Collider2D b, string message)
 		{
 			bool trigger = message.StartsWith("OnTrigger");
-			Call(a.gameObject, message, trigger ? (object)b : new Collision2D(b), true);
-			if (!b.destroyed) Call(b.gameObject, message, trigger ? (object)a : new Collision2D(a), true);
+			if (Listens(a.gameObject)) Call(a.gameObject, message, trigger ? (object)b : new Collision2D(b), true);
+			if (!b.destroyed && Listens(b.gameObject)) Call(b.gameObject, message, trigger ? (object)a : new Collision2D(a), true);
 		}
 
 		// ---- destroy and clone ----
