@@ -29,6 +29,7 @@ public class GoToHuntCtrl : MonoBehaviour {
 		GameObject[] slimes = GameObject.FindGameObjectsWithTag("SLIME");
 		for(int i=0; i<slimes.Length; i++){
 			slimes[i].GetComponent<SlimeCtrl>().huntSelected = false;
+			slimes[i].GetComponent<SlimeCtrl>().CancelInvoke("ResetRestTimeText");
 			slimes[i].GetComponentInChildren<Canvas>().enabled = false;
 			slimes[i].GetComponent<SpriteRenderer>().color = new Color32(255, 255, 255, 255);
 		}
