@@ -139,11 +139,11 @@ namespace UnityEngine
 			return true;
 		}
 
-		internal static bool Call(GameObject go, string name, object arg, bool onlyBehaviours)
+		internal static bool Call(GameObject go, string name, object arg)
 		{
 			bool any = false;
 			foreach (var c in go.components.ToList())
-				if (!c.destroyed && (c is MonoBehaviour || !onlyBehaviours)) any |= Run(c, name, arg, false);
+				if (!c.destroyed && c is MonoBehaviour) any |= Run(c, name, arg, false);
 			return any;
 		}
 
@@ -225,15 +225,15 @@ namespace UnityEngine
 			{
 				mouseHeld = Hittable(mouseDownTarget) ? mouseDownTarget : null;
 				mouseDownTarget = null;
-				if (mouseHeld != null) Call(mouseHeld, "OnMouseDown", null, true);
+				if (mouseHeld != null) Call(mouseHeld, "OnMouseDown", null);
 			}
 			else if (mouseUpPending)
 			{
 				mouseUpPending = false;
-				if (mouseHeld != null && !mouseHeld.destroyed) Call(mouseHeld, "OnMouseUp", null, true);
+				if (mouseHeld != null && !mouseHeld.destroyed) Call(mouseHeld, "OnMouseUp", null);
 				mouseHeld = null;
 			}
-			else if (mouseHeld != null && !mouseHeld.destroyed) Call(mouseHeld, "OnMouseDrag", null, true);
+			else if (mouseHeld != null && !mouseHeld.destroyed) Call(mouseHeld, "OnMouseDrag", null);
 		}
 
 		// ---- physics: axis-aligned boxes, no forces ----
@@ -246,13 +246,12 @@ namespace UnityEngine
 			var lefts = colliders.Select(Left).ToArray();
 			var sorted = colliders.ToArray();
 			Array.Sort(lefts, sorted);
-			var leftList = lefts.ToList();
 			float widest = colliders.Count == 0 ? 0f : colliders.Max(c => c.size.x);
 			var now = new HashSet<(Collider2D, Collider2D)>();
 			// only pairs with a receiver of the messages matter: each such box against the boxes whose x ranges meet it
 			foreach (var a in colliders.Where(c => Listens(c.gameObject)))
 			{
-				int j = leftList.BinarySearch(Left(a) - widest);
+				int j = Array.BinarySearch(lefts, Left(a) - widest);
 				for (j = j < 0 ? ~j : j; j < sorted.Length && lefts[j] < Left(a) + a.size.x; j++)
 				{
 					BoxCollider2D b = sorted[j];
@@ -296,8 +295,8 @@ namespace UnityEngine
 		static void Touch(Collider2D a, Collider2D b, string message)
 		{
 			bool trigger = message.StartsWith("OnTrigger");
-			if (Listens(a.gameObject)) Call(a.gameObject, message, trigger ? (object)b : new Collision2D(b), true);
-			if (!b.destroyed && Listens(b.gameObject)) Call(b.gameObject, message, trigger ? (object)a : new Collision2D(a), true);
+			if (Listens(a.gameObject)) Call(a.gameObject, message, trigger ? (object)b : new Collision2D(b));
+			if (!b.destroyed && Listens(b.gameObject)) Call(b.gameObject, message, trigger ? (object)a : new Collision2D(a));
 		}
 
 		// ---- destroy and clone ----
@@ -339,7 +338,7 @@ namespace UnityEngine
 			if (position.HasValue) copy.transform.position = position.Value;
 			if (rotation.HasValue) copy.transform.rotation = rotation.Value;
 			foreach (var pair in map)
-				if (pair.Key is Component from && !(from is Transform && !(from is RectTransform))) CopyFields(from, (Component)pair.Value, map);
+				if (pair.Key is Component from && !(from is Transform)) CopyFields(from, (Component)pair.Value, map);
 			AwakeHierarchy(copy);
 			return map[original];
 		}
@@ -348,7 +347,7 @@ namespace UnityEngine
 		{
 			var copy = new GameObject(source.name) { tag = source.tag, activeSelf_ = source.activeSelf_ };
 			map[source] = copy;
-			if (source.transform is RectTransform) copy.AddComponent<RectTransform>();
+			if (source.transform is RectTransform rect) copy.AddComponent<RectTransform>().sizeDelta = rect.sizeDelta;
 			copy.transform.parentTransform = parent;
 			parent?.children.Add(copy.transform);
 			copy.transform.localPosition = source.transform.localPosition;
@@ -429,7 +428,7 @@ namespace UnityEngine
 			mouseHeld = mouseDownTarget = null;
 			contacts.Clear();
 			Build(index);
-			foreach (var go in Live().ToList()) Call(go, "OnLevelWasLoaded", index, true);
+			foreach (var go in Live().ToList()) Call(go, "OnLevelWasLoaded", index);
 		}
 	}
 }

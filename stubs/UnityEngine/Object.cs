@@ -4,7 +4,6 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 
 namespace UnityEngine
 {
@@ -130,7 +129,7 @@ namespace UnityEngine
 		public void SendMessage(string methodName) { SendMessage(methodName, null); }
 		public void SendMessage(string methodName, object value)
 		{
-			if (!Engine.Call(this, methodName, value, true))
+			if (!Engine.Call(this, methodName, value))
 				Debug.LogError("SendMessage " + methodName + " has no receiver!");
 		}
 
