@@ -32,8 +32,6 @@ public class FarmTests : GameTest
 		if (!Open("sellPanel")) Do("drag " + slime + " Courier", "wait 0.5");
 	}
 
-	static void StoreTime(DateTime time) { PlayerPrefs.SetString("SaveTime", time.ToBinary().ToString()); }
-
 	[Fact]
 	public void NewGameTutorial()
 	{
@@ -83,6 +81,10 @@ public class FarmTests : GameTest
 		Assert.Equal("Your Slime earned\n560 gold \nin the meantime.", TextOf("earnGoldText"));
 		Do("click okay_EarnGold CloseEarnGoldPanel");
 		Assert.False(Open("earnGoldPanel"));
+		// killed before the next autosave: the launch's earnings stay, and are not paid again
+		Do("quit");
+		Launch();
+		Assert.InRange(Data.currentMoney, 1560, 1562);
 	}
 
 	[Fact]

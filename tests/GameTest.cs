@@ -38,6 +38,8 @@ public abstract class GameTest : IDisposable
 		return string.Join("\n", commands.Select(c => host.Do(c)));
 	}
 
+	protected static void StoreTime(DateTime time) { PlayerPrefs.SetString("SaveTime", time.ToBinary().ToString()); }
+
 	protected static GameObject Find(string name)
 	{
 		return Engine.Objects.FirstOrDefault(g => g.name == name || g.name == name + "(Clone)");

@@ -108,6 +108,7 @@ public class HuntTests : GameTest
 	public void GoingHomeByTheButtonOrByDefeatRestsTheSlimeAndSaves()
 	{
 		Hunt(0, new[] { 4, 1 }, d => d.rankScore = 7);
+		StoreTime(DateTime.Now.AddMinutes(-10));
 		Attack(60);
 		float rest = 4f * (1f - Hunter.playerCurrentSlimeHp / 28f) * 60f;
 		string home = Do("click HuntController ClickReturnHome", "wait 0.1");
@@ -116,7 +117,11 @@ public class HuntTests : GameTest
 		Assert.True(Open("earnGoldPanel"));
 		Assert.NotNull(Find("Slime4"));
 		Assert.InRange(Data.slimeRestTime[4], rest - 1f, rest);
+		Assert.InRange(CalculateInfo.Instance.sumOfEarn, 1, long.MaxValue);
+		// killed at once: the next launch pays only the seconds since going home
+		Do("quit");
 		Launch();
+		Assert.InRange(CalculateInfo.Instance.sumOfEarn, 0, 1);
 		Assert.InRange(Data.slimeRestTime[4], rest - 2f, rest);
 
 		GoHunt(7, 1);
@@ -181,13 +186,17 @@ public class HuntTests : GameTest
 	[Fact]
 	public void RestTimeFromRemainingHealthAndKills()
 	{
-		Hunt(0, new[] { 10, 4 });
+		Hunt(0, new[] { 10, 4, 2 }, d => d.slimeRestTime[2] = 1000);
+		StoreTime(DateTime.Now.AddMinutes(-10));
+		float resting = Data.slimeRestTime[2];
 		Attack(100);
 		Do("click HuntController ClickNextFight");
 		Attack(40);
 		float rest = (4f * (1f - Hunter.playerCurrentSlimeHp / 32f) + 1f * 2) * 60f;
 		Do("click HuntController ClickReturnHome", "wait 0.1");
 		Assert.InRange(Data.slimeRestTime[10], rest - 1f, rest);
+		// the hunt's game time (two fights of 5 s and the return) is taken off once, not its clock time again
+		Assert.InRange(Data.slimeRestTime[2], resting - 10.3f, resting - 10f);
 
 		GoHunt(0, 4);
 		Do("click HuntController ClickReturnHome", "wait 0.1");

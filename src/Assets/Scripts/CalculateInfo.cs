@@ -18,8 +18,9 @@ public class CalculateInfo : MonoBehaviour {
 			SetPooPrice();
 			if(PlayerPrefs.HasKey("SaveTime")){
 				CalculateDifferenceTime();
+				//떠나 있던 시간은 시작할 때만 쉬는 시간에서 뺀다
+				Rest(differenceTime);
 				CalculateSum();
-				SaveTimeData();
 				GameManager.earnGoldPanelOpen = true;
 			}
 		}else{
@@ -37,10 +38,15 @@ public class CalculateInfo : MonoBehaviour {
 		}
 	}
 
+	//게임 중에는 (사냥 씬에서도) 게임 시간만큼 쉰다
 	void Update(){
+		Rest(Time.deltaTime);
+	}
+
+	void Rest(float seconds){
 		for(int i=0; i<DataManager.Instance.slimeRestTime.Length; i++){
 			if(DataManager.Instance.slimeRestTime[i] > 0){
-				DataManager.Instance.slimeRestTime[i] = Mathf.Max(0f, DataManager.Instance.slimeRestTime[i] - Time.deltaTime);
+				DataManager.Instance.slimeRestTime[i] = Mathf.Max(0f, DataManager.Instance.slimeRestTime[i] - seconds);
 			}
 		}
 	}
@@ -53,12 +59,6 @@ public class CalculateInfo : MonoBehaviour {
 	public void CalculateDifferenceTime(){
 		DateTime saveTime = DateTime.FromBinary(Convert.ToInt64(PlayerPrefs.GetString("SaveTime")));
 		differenceTime = Mathf.Clamp((float)(DateTime.Now - saveTime).TotalSeconds, 0f, DataManager.Instance.maxTotalSpendTime);
-		//쉬고 있는 슬라임은 그 시간만큼 쉰다
-		for(int i=0; i<DataManager.Instance.slimeRestTime.Length; i++){
-			if(DataManager.Instance.slimeRestTime[i] > 0){
-				DataManager.Instance.slimeRestTime[i] = Mathf.Max(0f, DataManager.Instance.slimeRestTime[i] - differenceTime);
-			}
-		}
 	}
 
 	public void CalculateSum(){
@@ -75,5 +75,8 @@ public class CalculateInfo : MonoBehaviour {
 			sumOfEarn += (long)(DataManager.Instance.slimeCount[i] * price * (double)differenceTime / DataManager.Instance.pooDelay);
 		}
 		DataManager.Instance.currentMoney += sumOfEarn;
+		//번 골드와 시간을 함께 저장해야 다음 시작에 잃거나 두 번 받지 않는다
+		SaveAndLoad.Save();
+		SaveTimeData();
 	}
 }
