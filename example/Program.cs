@@ -23,7 +23,8 @@ namespace SlimeEvolution
 			}
 			Console.WriteLine("Slime Evolution on the console (" + language + ", saves in " + dataDir + ")");
 			Console.WriteLine("commands: wait SECONDS, tap NAME, drag NAME TARGET, click NAME METHOD [ARG], key escape, install PACKAGE, show, quit");
-			var host = new Host(dataDir, language);
+			// a phone draws new chances at each launch: seeded from the clock (the tests keep their fixed seed)
+			var host = new Host(dataDir, language, Environment.TickCount);
 			string line;
 			while (!host.Quit && (line = Console.ReadLine()) != null)
 			{

@@ -355,7 +355,9 @@ namespace SlimeEvolution
 					slot.gameObject.AddComponent<Button>();
 					var image = Obj("SlimeImage", slot.gameObject);
 					image.AddComponent<RectTransform>();
-					image.AddComponent<Image>().color = new Color32(0, 0, 0, 255);
+					// the dictionary turns 0–39 white once unlocked; 40–45 only get their mini sprite
+					if (kind < 40) image.AddComponent<Image>().color = new Color32(0, 0, 0, 255);
+					else image.AddComponent<Image>();
 					Img(slot.gameObject, "Check").enabled = false;
 				}
 				if (page > 0) set.SetActive(false);

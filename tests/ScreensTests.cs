@@ -120,7 +120,9 @@ public class ScreensTests : GameTest
 		Assert.True(Open("SlimeSlotSet4") && !Open("SlimeSlotSet0"));
 		Assert.Equal("Special Slime", Txt("attribueTitleText"));
 		Assert.Equal("unlockSprite", SpriteOf("Slot43"));
-		Assert.Equal("specialSlimeMiniSprite3", Find("Slot43").transform.Find("SlimeImage").GetComponent<Image>().sprite.name);
+		var oceanif = Find("Slot43").transform.Find("SlimeImage").GetComponent<Image>();
+		Assert.Equal("specialSlimeMiniSprite3", oceanif.sprite.name);
+		Assert.Equal(Color.white.ToString(), oceanif.color.ToString());
 		Do("click Slot43 ClickSlimeButton 43");
 		Shows("slimeTitleText", "Oceanif Lv.3", "pooPriceText", "4500000");
 		Assert.StartsWith("Oceanif is huge whale.", Txt("slimeExplanationText"));
