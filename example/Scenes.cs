@@ -356,8 +356,8 @@ namespace SlimeEvolution
 					var image = Obj("SlimeImage", slot.gameObject);
 					image.AddComponent<RectTransform>();
 					// the dictionary turns 0–39 white once unlocked; 40–45 only get their mini sprite
-					if (kind < 40) image.AddComponent<Image>().color = new Color32(0, 0, 0, 255);
-					else image.AddComponent<Image>();
+					var slimeImage = image.AddComponent<Image>();
+					if (kind < 40) slimeImage.color = new Color32(0, 0, 0, 255);
 					Img(slot.gameObject, "Check").enabled = false;
 				}
 				if (page > 0) set.SetActive(false);
