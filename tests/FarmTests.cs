@@ -156,6 +156,9 @@ public class FarmTests : GameTest
 		Assert.Equal(2, OnField(4));
 		Assert.Equal(2, Data.slimeCount[4]);
 		Assert.Equal(new[] { 1, 1, 1 }, new[] { Data.slimeCount[10], Data.slimeCount[20], Data.slimeCount[30] });
+		Engine.FrameTime = 1f / 60f; // more frames than physics steps: the drop's frame may have none
+		Do("drag Slime4#2 Slime4");
+		Assert.True(Open("evolutionPanel"));
 	}
 
 	[Fact]

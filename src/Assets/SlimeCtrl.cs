@@ -482,7 +482,7 @@ public class SlimeCtrl : MonoBehaviour
         this.slimeSpriteRenderer.sprite = this.idleSprite;
     }
 
-    private void LateUpdate()
+    private void FixedUpdate()
     {
         slimeCollision = false;
         anotherSlime = null;

@@ -130,10 +130,11 @@ namespace UnityEngine
 
 	// The Android bridge GameManager.IsAppInstalled uses: the device answers getLaunchIntentForPackage
 	// from its list of installed packages (Engine.InstalledPackages).
-	public class AndroidJavaObject
+	public class AndroidJavaObject : System.IDisposable
 	{
 		readonly string kind;
 		public AndroidJavaObject(string kind) { this.kind = kind; }
+		public void Dispose() { }
 		public T GetStatic<T>(string fieldName) where T : AndroidJavaObject
 		{
 			return fieldName == "currentActivity" ? (T)new AndroidJavaObject("activity") : null;

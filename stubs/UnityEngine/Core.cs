@@ -85,6 +85,7 @@ namespace UnityEngine
 		public static float time { get; internal set; }
 		public static float deltaTime { get; internal set; }
 		public static float timeScale = 1f;
+		public static float fixedDeltaTime = 0.02f;
 	}
 
 	public static class Debug

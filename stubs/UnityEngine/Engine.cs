@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's player loop (not Unity API): what the host calls to build scenes, run frames and
-// hand in the player's input, and what Unity does behind the game's back: messages (Awake, Start, Update, LateUpdate,
-// SendMessage), invokes, coroutines, deferred destroys, cloning, plain overlap physics, scene loading.
+// hand in the player's input, and what Unity does behind the game's back: messages (Awake, Start, FixedUpdate, Update,
+// LateUpdate, SendMessage), invokes, coroutines, deferred destroys, cloning, plain overlap physics, scene loading.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,7 +11,7 @@ namespace UnityEngine
 {
 	public static class Engine
 	{
-		public const float FrameTime = 1f / 30f;
+		public static float FrameTime = 1f / 30f;
 
 		internal class Invocation
 		{
@@ -31,6 +31,7 @@ namespace UnityEngine
 		static List<MonoBehaviour> deferredAwake;
 		internal static int? pendingScene;
 		internal static int frameCount;
+		static float fixedTime;
 		internal static KeyCode? keyDown;
 		static GameObject mouseDownTarget, mouseHeld;
 		static bool mouseUpPending;
@@ -51,7 +52,7 @@ namespace UnityEngine
 			contacts.Clear(); OpenedUrls.Clear(); InstalledPackages.Clear(); Errors.Clear();
 			deferredAwake = null; pendingScene = null; keyDown = null;
 			mouseDownTarget = mouseHeld = null; mouseUpPending = false; QuitRequested = false;
-			MousePosition = Vector3.zero; frameCount = 0;
+			MousePosition = Vector3.zero; frameCount = 0; fixedTime = 0f; FrameTime = 1f / 30f;
 			Time.time = 0f; Time.timeScale = 1f; Time.deltaTime = 0f;
 			AudioListener.volume = 1f;
 			PlayerPrefs.loaded = null;
@@ -86,7 +87,13 @@ namespace UnityEngine
 			frameCount++;
 			Time.deltaTime = FrameTime * Time.timeScale;
 			Time.time += Time.deltaTime;
-			if (Time.timeScale > 0f) Physics();
+			// the physics steps every Time.fixedDeltaTime of game time, after FixedUpdate: a frame shorter than that may have none
+			for (; fixedTime + Time.fixedDeltaTime <= Time.time; fixedTime += Time.fixedDeltaTime)
+			{
+				foreach (var mb in Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList())
+					if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "FixedUpdate", null, false);
+				Physics();
+			}
 			Mouse();
 			// what exists at the start of the frame gets its Start, then Update and LateUpdate; what is made meanwhile waits a frame
 			var behaviours = Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();

@@ -1032,6 +1032,7 @@ public class GameManager : MonoBehaviour {
 		}catch (System.Exception e){        
 			Debug.Log("exception"+e.Message);
 		}
+		up.Dispose(); ca.Dispose(); packageManager.Dispose();
 		
 		if (launchIntent == null)
 			return false;

@@ -1778,7 +1778,7 @@ public class BookManager : MonoBehaviour {
 				if(Application.systemLanguage == SystemLanguage.Korean){
 					slimeTitleText.text = "오셔니프 Lv " + (DataManager.Instance.BBLevel + 1).ToString();
 					slimeExplanationText.text = "친구를 만들고 싶지만 다른 물속 친구들은 살짝만 부딪혀도 멀리 날아가고 만다.";
-					slimeStatInfoText.text = "속성: 스페셜 블루\n체력: 640<color=#008000ff>(+" + (DataManager.Instance.BBLevel*640*40/100) + ")</color>\n최대 공격력: 192<color=#008000ff>(+" + (DataManager.Instance.BBLevel*194*7/100) + ")</color>\n특수능력: 불속성에\n특히 작은 데미지를 받는다.\n(부라더x포비)";
+					slimeStatInfoText.text = "속성: 스페셜 블루\n체력: 640<color=#008000ff>(+" + (DataManager.Instance.BBLevel*640*40/100) + ")</color>\n최대 공격력: 192<color=#008000ff>(+" + (DataManager.Instance.BBLevel*192*7/100) + ")</color>\n특수능력: 불속성에\n특히 작은 데미지를 받는다.\n(부라더x포비)";
 					
 				}
 				else if(Application.systemLanguage == SystemLanguage.Japanese)
@@ -1789,7 +1789,7 @@ public class BookManager : MonoBehaviour {
 					
 					slimeTitleText.text = "オーシャニーフ Lv."+ (DataManager.Instance.BBLevel + 1).ToString();
 					slimeExplanationText.text = "友達を作りたいけど、\n他の水の中の友達は少し\nぶつかるだけで遠く\n飛んでいってしまう。";
-					slimeStatInfoText.text = "属性: スペシャル 水\n体力: 640<color=#008000ff>(+" + (DataManager.Instance.BBLevel*640*40/100) + ")</color>\n最大攻撃力: 192<color=#008000ff>(+" + (DataManager.Instance.BBLevel*194*7/100) + ")</color>\n特殊能力: 火属性に特に少\nしのダメージを受ける。\n(ブラザーxポビー)";
+					slimeStatInfoText.text = "属性: スペシャル 水\n体力: 640<color=#008000ff>(+" + (DataManager.Instance.BBLevel*640*40/100) + ")</color>\n最大攻撃力: 192<color=#008000ff>(+" + (DataManager.Instance.BBLevel*192*7/100) + ")</color>\n特殊能力: 火属性に特に少\nしのダメージを受ける。\n(ブラザーxポビー)";
 				}
 				else if(Application.systemLanguage == SystemLanguage.Thai)
 				{
@@ -1800,14 +1800,14 @@ public class BookManager : MonoBehaviour {
 					slimeTitleText.text = "Oceanif Lv."+ (DataManager.Instance.BBLevel + 1).ToString();
 					slimeExplanationText.text = "วาฬผู้โดดเดี่ยว \nด้วยขนาดมโหฬาร \nแค่แตะเบาๆเพื่อนก็ปลิวหายไปหมด \nแต่เขาก็ชอบหาเพื่อนใหม่ๆนะ";
 					slimeStatInfoText.text = "ชนิด: แบบพิเศษ น้ำ\nHP: 640<color=#008000ff>(+" + (int)(DataManager.Instance.BBLevel * 640 * 40 / 100) + ")</color>\n"
-						+ "พลังโจมตีสูงสุด: 192<color=#008000ff>(+" + (int)((DataManager.Instance.BBLevel) * 194 * 7 / 100) + ")</color>\n"
+						+ "พลังโจมตีสูงสุด: 192<color=#008000ff>(+" + (int)((DataManager.Instance.BBLevel) * 192 * 7 / 100) + ")</color>\n"
 							+ "ความสามารถพิเศษ: รโดยเฉพาะความเสียหายที่น้อ\nยลงจากธาตุไฟ.\n(Burado x Pobi)";
 				}
 				else
 				{
 					slimeTitleText.text = "Oceanif Lv."+ (DataManager.Instance.BBLevel + 1).ToString();
 					slimeExplanationText.text = "Oceanif is huge whale. He is having a hard time making friends because of his gigantic size.";
-					slimeStatInfoText.text = "Type: Special Blue\nHealth: 640<color=#008000ff>(+" + (DataManager.Instance.BBLevel*640*40/100) + ")</color>\nMax Damage: 192<color=#008000ff>(+" + (DataManager.Instance.BBLevel*194*7/100) + ")</color>\nSpecial Ability:\nEspecially less damages from fire type.\n(Burado x Pobi)";
+					slimeStatInfoText.text = "Type: Special Blue\nHealth: 640<color=#008000ff>(+" + (DataManager.Instance.BBLevel*640*40/100) + ")</color>\nMax Damage: 192<color=#008000ff>(+" + (DataManager.Instance.BBLevel*192*7/100) + ")</color>\nSpecial Ability:\nEspecially less damages from fire type.\n(Burado x Pobi)";
 				}
 			}
 			pooPriceText.text = "" + (DataManager.Instance.BBLevel+1)*1500000;
