@@ -88,9 +88,10 @@ namespace UnityEngine
 			Time.deltaTime = FrameTime * Time.timeScale;
 			Time.time += Time.deltaTime;
 			// the physics steps every Time.fixedDeltaTime of game time, after FixedUpdate: a frame shorter than that may have none
+			var stepping = Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
 			for (; fixedTime + Time.fixedDeltaTime <= Time.time; fixedTime += Time.fixedDeltaTime)
 			{
-				foreach (var mb in Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList())
+				foreach (var mb in stepping)
 					if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "FixedUpdate", null, false);
 				Physics();
 			}
