@@ -1,6 +1,6 @@
 // The game's two scenes, built in code from the game's own classes as the Unity editor would have saved them:
 // scene 0 is the farm, scene 1 the hunt. Every object, name and tag the scripts look up is here, and every field
-// the scripts read is filled; what no job reads gets a blank placeholder (named after its field).
+// the scripts read is filled; what no script uses in play gets a blank placeholder (named after its field).
 using System.Collections.Generic;
 using System.Reflection;
 using UnityEngine;

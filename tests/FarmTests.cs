@@ -1,4 +1,4 @@
-// The farm's jobs 1–8 (tutorial, continuing, shovels, merges, seed and special evolution, poo, selling) and the rules under them.
+// The farm: tutorial, continuing, shovels, merges, seed and special evolution, poo, selling, and the rules under them.
 using System;
 using System.Linq;
 using SlimeEvolution;
@@ -263,7 +263,7 @@ public class FarmTests : GameTest
 		Assert.False(Open("specialEvolutionPanel") || Open("specialEvolutionPanel2"));
 	}
 
-	// The other special pairs, each making its own kind (19+29 and 40+41 are the job's); too few seeds: error and nothing made.
+	// The other special pairs, each making its own kind (19+29 and 40+41 are in SpecialEvolution); too few seeds: error and nothing made.
 	[Fact]
 	public void SpecialPairsMakeTheirKind()
 	{
