@@ -1799,8 +1799,8 @@ public class BookManager : MonoBehaviour {
 					
 					slimeTitleText.text = "Oceanif Lv."+ (DataManager.Instance.BBLevel + 1).ToString();
 					slimeExplanationText.text = "วาฬผู้โดดเดี่ยว \nด้วยขนาดมโหฬาร \nแค่แตะเบาๆเพื่อนก็ปลิวหายไปหมด \nแต่เขาก็ชอบหาเพื่อนใหม่ๆนะ";
-					slimeStatInfoText.text = "ชนิด: แบบพิเศษ น้ำ\nHP: 640<color=#008000ff>(+" + (int)(DataManager.Instance.BBLevel * 640 * 40 / 100) + ")</color>\n"
-						+ "พลังโจมตีสูงสุด: 192<color=#008000ff>(+" + (int)((DataManager.Instance.BBLevel) * 192 * 7 / 100) + ")</color>\n"
+					slimeStatInfoText.text = "ชนิด: แบบพิเศษ น้ำ\nHP: 640<color=#008000ff>(+" + (DataManager.Instance.BBLevel*640*40/100) + ")</color>\n"
+						+ "พลังโจมตีสูงสุด: 192<color=#008000ff>(+" + (DataManager.Instance.BBLevel*192*7/100) + ")</color>\n"
 							+ "ความสามารถพิเศษ: รโดยเฉพาะความเสียหายที่น้อ\nยลงจากธาตุไฟ.\n(Burado x Pobi)";
 				}
 				else
@@ -1876,8 +1876,8 @@ public class BookManager : MonoBehaviour {
 					
 					slimeTitleText.text = "DamPung Lv."+ (DataManager.Instance.RRLevel + 1).ToString();
 					slimeExplanationText.text = "เชื่อฟังมนุษย์เป็นอย่างดี\u200B... \nหรือ มนุษย์ควรเชื่อฟัง Dampung?";
-					slimeStatInfoText.text = "ชนิด: แบบพิเศษ ไฟ\nHP: 590<color=#008000ff>(+" + (int)((DataManager.Instance.RRLevel ) * 590 * 40 / 100) + ")</color>" +
-						"\nพลังโจมตีสูงสุด: 205<color=#008000ff>(+" + (int)((DataManager.Instance.RRLevel) * 205 * 7 / 100) + ")</color>\n" +
+					slimeStatInfoText.text = "ชนิด: แบบพิเศษ ไฟ\nHP: 590<color=#008000ff>(+" + (DataManager.Instance.RRLevel*590*40/100) + ")</color>" +
+						"\nพลังโจมตีสูงสุด: 205<color=#008000ff>(+" + (DataManager.Instance.RRLevel*205*7/100) + ")</color>\n" +
 							"ความสามารถพิเศษ: รโดยเฉพาะความเสียหายที่น้อ\nยลงจากธาตุพฤกษา.\n(Burado x Nabo)";
 				}
 				else
@@ -1954,8 +1954,8 @@ public class BookManager : MonoBehaviour {
 					
 					slimeTitleText.text = "Forrain Lv."+ (DataManager.Instance.GGLevel + 1).ToString();
 					slimeExplanationText.text = "มันสร้างลูกไฟขนาด\nใหญ่เมื่ออากาศเย็น \nและดื่มน้ำมากเมื่ออากาศร้อน";
-					slimeStatInfoText.text = "ชนิด: แบบพิเศษ พฤกษา\nHP: 690<color=#008000ff>(+" + (int)((DataManager.Instance.GGLevel) * 690 * 40 / 100) + ")</color>"
-						+ "\nพลังโจมตีสูงสุด: 181<color=#008000ff>(+" + (int)((DataManager.Instance.GGLevel) * 181 * 7 / 100) + ")</color>\nความสามารถพิเศษ: รโดยเฉพาะความเสียหายที่น้อ\nยลงจากธาตุน้ำ.\n(Pobi x Nabo)";
+					slimeStatInfoText.text = "ชนิด: แบบพิเศษ พฤกษา\nHP: 690<color=#008000ff>(+" + (DataManager.Instance.GGLevel*690*40/100) + ")</color>"
+						+ "\nพลังโจมตีสูงสุด: 181<color=#008000ff>(+" + (DataManager.Instance.GGLevel*181*7/100) + ")</color>\nความสามารถพิเศษ: รโดยเฉพาะความเสียหายที่น้อ\nยลงจากธาตุน้ำ.\n(Pobi x Nabo)";
 				}
 				else
 				{
