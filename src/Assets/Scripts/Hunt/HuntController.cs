@@ -57,7 +57,7 @@ public class HuntController : MonoBehaviour {
 
 	public float moveSpeed = 5f;
 	private int damage;
-	private bool isDead = false;
+	private bool isEnemyDead = false;
 	private int killEnemyCount = 0;
 
 	private int choicedEnemySlimeNum = 0;
@@ -151,10 +151,10 @@ public class HuntController : MonoBehaviour {
 		enemySlime.GetComponent<SpriteRenderer>().sortingOrder = 0;
 
 		Vector3 startPosition = playerSlime.transform.position;
-		float moveFloat = 0f;
-		while (moveFloat < 1.0f) {
-			moveFloat += Time.deltaTime * 4.0f;
-			playerSlime.transform.position = Vector3.Lerp(startPosition, enemySlime.transform.position, moveFloat);
+		float moveProgress = 0f;
+		while (moveProgress < 1.0f) {
+			moveProgress += Time.deltaTime * 4.0f;
+			playerSlime.transform.position = Vector3.Lerp(startPosition, enemySlime.transform.position, moveProgress);
 			yield return null;
 		}
 
@@ -233,17 +233,17 @@ public class HuntController : MonoBehaviour {
 		// Return
 
 		yield return new WaitForSeconds (0.3f);
-		while (moveFloat > 0.0f) {
-			moveFloat -= Time.deltaTime * 4.0f;
-			playerSlime.transform.position = Vector3.Lerp(startPosition, enemySlime.transform.position, moveFloat);
+		while (moveProgress > 0.0f) {
+			moveProgress -= Time.deltaTime * 4.0f;
+			playerSlime.transform.position = Vector3.Lerp(startPosition, enemySlime.transform.position, moveProgress);
 			yield return null;
 		}
 		enemySprite.color = new Color32(255,255,255,255);
 
 		yield return new WaitForSeconds (1f);
 		CheckEnemyDead();
-		if (isDead) {
-			isDead = false;
+		if (isEnemyDead) {
+			isEnemyDead = false;
 			yield break;
 		}
 
@@ -254,10 +254,10 @@ public class HuntController : MonoBehaviour {
 		enemySlime.GetComponent<SpriteRenderer>().sortingOrder = 1;
 
 		Vector3 enemystartPosition = enemySlime.transform.position;
-		moveFloat = 0f;
-		while (moveFloat < 1.0f) {
-			moveFloat += Time.deltaTime * 4.0f;
-			enemySlime.transform.position = Vector3.Lerp(enemystartPosition, playerSlime.transform.position, moveFloat);
+		moveProgress = 0f;
+		while (moveProgress < 1.0f) {
+			moveProgress += Time.deltaTime * 4.0f;
+			enemySlime.transform.position = Vector3.Lerp(enemystartPosition, playerSlime.transform.position, moveProgress);
 			yield return null;
 		}
 
@@ -336,9 +336,9 @@ public class HuntController : MonoBehaviour {
 		// Return
 
 		yield return new WaitForSeconds (0.3f);
-		while (moveFloat > 0.0f) {
-			moveFloat -= Time.deltaTime * 4.0f;
-			enemySlime.transform.position = Vector3.Lerp(enemystartPosition, playerSlime.transform.position, moveFloat);
+		while (moveProgress > 0.0f) {
+			moveProgress -= Time.deltaTime * 4.0f;
+			enemySlime.transform.position = Vector3.Lerp(enemystartPosition, playerSlime.transform.position, moveProgress);
 			yield return null;
 		}
 
@@ -398,7 +398,7 @@ public class HuntController : MonoBehaviour {
 			}
 
 			enemyCurrentSlimeHp = 0;
-			isDead = true;
+			isEnemyDead = true;
 			/* end Battle, reward */
 			SetRewardAmount(choicedEnemySlimeNum);
 			rewardMoneyText.text = "x" + TranslateNumberUnit(rewardMoney);
@@ -514,8 +514,8 @@ public class HuntController : MonoBehaviour {
 
 	/* Rest Time */
 	private void CalculateSlimeRestTime() {
-		float _playerCurrentSlimeHp = (float)playerCurrentSlimeHp / (float)playerMaxSlimeHp;
-		DataManager.Instance.slimeRestTime[DataManager.Instance.choicedSlimeNum] = (playerRestTime * (1f - _playerCurrentSlimeHp) + playerKillRestTime * (killEnemyCount + 1)) * 60f;
+		float playerHpRatio = (float)playerCurrentSlimeHp / (float)playerMaxSlimeHp;
+		DataManager.Instance.slimeRestTime[DataManager.Instance.choicedSlimeNum] = (playerRestTime * (1f - playerHpRatio) + playerKillRestTime * (killEnemyCount + 1)) * 60f;
 	}
 		
 	private string TranslateNumberUnit(long number) {
