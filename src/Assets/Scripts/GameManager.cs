@@ -7,8 +7,8 @@ public class GameManager : MonoBehaviour {
 	public GameObject bottomPanel;
 	public GameObject shovel;
 	public GameObject goldenShovel;
-	float maxWidth;
-	float maxHeight;
+	float shovelX;
+	float shovelY;
 
 	public GameObject huntFade;
 	public GameObject huntMessage;
@@ -100,7 +100,7 @@ public class GameManager : MonoBehaviour {
 	public Text stopSlimeMoveText;
 	public static bool stopSlime;
 
-	int installSlime;
+	int demonInstall;
 	public GameObject fishingIcon;
 	public GameObject reallyInstallDialog;
 	public GameObject successToInstall;
@@ -409,9 +409,9 @@ public class GameManager : MonoBehaviour {
 			DataManager.Instance.spawnShovelNum ++;
 			Vector3 randomPos = new Vector3 (Random.Range(0f, Screen.width), Random.Range(0f, Screen.height), 0);
 			Vector3 shovelPos = Camera.main.ScreenToWorldPoint (randomPos);
-			maxWidth = Mathf.Clamp(shovelPos.x ,-4, 4);
-			maxHeight = Mathf.Clamp(shovelPos.y ,-6.5f, 6);
-			Instantiate(shovel, new Vector3(maxWidth, maxHeight,-6f), transform.rotation);
+			shovelX = Mathf.Clamp(shovelPos.x ,-4, 4);
+			shovelY = Mathf.Clamp(shovelPos.y ,-6.5f, 6);
+			Instantiate(shovel, new Vector3(shovelX, shovelY,-6f), transform.rotation);
 		}
 		if(isShovelOff){
 			shovelOff();
@@ -420,9 +420,9 @@ public class GameManager : MonoBehaviour {
 	void GenerateGoldenShovel(){
 		Vector3 randomPos = new Vector3 (Random.Range(0f, Screen.width), Random.Range(0f, Screen.height), 0);
 		Vector3 shovelPos = Camera.main.ScreenToWorldPoint (randomPos);
-		maxWidth = Mathf.Clamp(shovelPos.x ,-4, 4);
-		maxHeight = Mathf.Clamp(shovelPos.y ,-6.5f, 6);
-		Instantiate(goldenShovel, new Vector3(maxWidth, maxHeight,0), transform.rotation);
+		shovelX = Mathf.Clamp(shovelPos.x ,-4, 4);
+		shovelY = Mathf.Clamp(shovelPos.y ,-6.5f, 6);
+		Instantiate(goldenShovel, new Vector3(shovelX, shovelY,0), transform.rotation);
 	}
 
 	string TranslateNumberUnit(long number){
@@ -965,12 +965,12 @@ public class GameManager : MonoBehaviour {
 	//다이렉트 아이콘 초기화
 	void InitialFishingIcon(){
 		if (PlayerPrefs.HasKey ("demonInstall")) {
-			installSlime = PlayerPrefs.GetInt ("demonInstall");
+			demonInstall = PlayerPrefs.GetInt ("demonInstall");
 		} else {
-			installSlime = 0;
+			demonInstall = 0;
 		}
 		//셋팅
-		if(installSlime < 2){
+		if(demonInstall < 2){
 			fishingIcon.SetActive(true);
 			if(Application.systemLanguage == SystemLanguage.Korean){
 				inhouseIntroText.text = "마왕을 키워보자!";
@@ -1002,29 +1002,29 @@ public class GameManager : MonoBehaviour {
 	}
 	public void NoInstall(){
 		SoundManager.Instance.ClickSound();
-		installSlime++;
-		PlayerPrefs.SetInt("demonInstall", installSlime);
+		demonInstall++;
+		PlayerPrefs.SetInt("demonInstall", demonInstall);
 		reallyInstallDialog.SetActive(false);  
-		if(installSlime > 2){
+		if(demonInstall > 2){
 			fishingIcon.SetActive(false);
 		}
 	}
 
 	void CheckInstallGame(){
-		if(IsAppInstalled("com.Quatavia.DemonRPG") && installSlime<7){ 
+		if(IsAppInstalled("com.Quatavia.DemonRPG") && demonInstall<7){ 
 			successToInstall.SetActive(true);
 			DataManager.Instance.currentDiamond += 20;
 			SoundManager.Instance.AchievementSound();
-			installSlime += 15;
-			PlayerPrefs.SetInt("demonInstall", installSlime);
+			demonInstall += 15;
+			PlayerPrefs.SetInt("demonInstall", demonInstall);
 			fishingIcon.SetActive(false);
 			CancelInvoke("CheckInstallGame");
 		}
 	}
 	public bool IsAppInstalled (string bundleID){
-		AndroidJavaClass up = new AndroidJavaClass("com.unity3d.player.UnityPlayer");     
-		AndroidJavaObject ca = up.GetStatic<AndroidJavaObject>("currentActivity");     
-		AndroidJavaObject packageManager = ca.Call<AndroidJavaObject>("getPackageManager");     
+		AndroidJavaClass unityPlayer = new AndroidJavaClass("com.unity3d.player.UnityPlayer");     
+		AndroidJavaObject currentActivity = unityPlayer.GetStatic<AndroidJavaObject>("currentActivity");     
+		AndroidJavaObject packageManager = currentActivity.Call<AndroidJavaObject>("getPackageManager");     
 		Debug.Log(" ********LaunchOtherApp ");     
 		AndroidJavaObject launchIntent = null;    
 		try{
@@ -1032,7 +1032,7 @@ public class GameManager : MonoBehaviour {
 		}catch (System.Exception e){        
 			Debug.Log("exception"+e.Message);
 		}
-		up.Dispose(); ca.Dispose(); packageManager.Dispose();
+		unityPlayer.Dispose(); currentActivity.Dispose(); packageManager.Dispose();
 		
 		if (launchIntent == null)
 			return false;
