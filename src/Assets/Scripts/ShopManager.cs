@@ -57,7 +57,7 @@ public class ShopManager : MonoBehaviour
     private int maxSpawnShovelNumIncreasePrice = 3;
 
     private int[] result = new int[5];
-    private int[] result2 = new int[5];
+    private int[] colorSlimeResult = new int[5];
     private bool buyMoney;
 
     public Font japFont;
@@ -81,9 +81,9 @@ public class ShopManager : MonoBehaviour
                 }
                 else
                 {
-                    result2[i] = Random.Range(1, 4);
-                    boxReward[i].sprite = veil[result2[i]];
-                    result2[i] *= 10;
+                    colorSlimeResult[i] = Random.Range(1, 4);
+                    boxReward[i].sprite = veil[colorSlimeResult[i]];
+                    colorSlimeResult[i] *= 10;
                 }
             }
         }
@@ -139,8 +139,8 @@ public class ShopManager : MonoBehaviour
         }
         else if (result[slotNum] == 5)
         {
-            boxReward[slotNum].sprite = slimeReward[result2[slotNum]];
-            Instantiate(slime[result2[slotNum]], Vector3.zero, Quaternion.identity);
+            boxReward[slotNum].sprite = slimeReward[colorSlimeResult[slotNum]];
+            Instantiate(slime[colorSlimeResult[slotNum]], Vector3.zero, Quaternion.identity);
             boxReward[slotNum].GetComponent<Button>().interactable = false;
             clickCount++;
         }
