@@ -43,8 +43,8 @@ public class SlimeCtrl : MonoBehaviour
     private float timer = 0.0f;
     //슬라임끼리 충돌여부
     private bool slimeCollision = false;
-    //슬라임끼리 충돌된 슬라임 transform
-    private Vector3 collisionTransform;
+    //슬라임끼리 충돌된 슬라임 위치
+    private Vector3 collisionPosition;
     //충돌된 슬라임 번호
     private int anotherSlimeNum = -1;
     //슬라임의 움직임 유무
@@ -235,47 +235,47 @@ public class SlimeCtrl : MonoBehaviour
     {
         SoundManager.Instance.PooSound();
         slimeAnim.SetBool("Poo", false);
-        GameObject pool = ObjectPoolerScript.current.GetPooledObject();
-        if (pool == null) return;
+        GameObject poo = ObjectPoolerScript.current.GetPooledObject();
+        if (poo == null) return;
         if(slimeNum<5)
         {
-            pool.GetComponent<SpriteRenderer>().sprite = pooSprite[0];
+            poo.GetComponent<SpriteRenderer>().sprite = pooSprite[0];
         }
         else if (10 <= slimeNum && slimeNum < 20)
         {
-            pool.GetComponent<SpriteRenderer>().sprite = pooSprite[1];
+            poo.GetComponent<SpriteRenderer>().sprite = pooSprite[1];
         }
         else if (20 <= slimeNum && slimeNum < 30)
         {
-            pool.GetComponent<SpriteRenderer>().sprite = pooSprite[2];
+            poo.GetComponent<SpriteRenderer>().sprite = pooSprite[2];
         }
         else if (30 <= slimeNum && slimeNum < 40)
         {
-            pool.GetComponent<SpriteRenderer>().sprite = pooSprite[3];
+            poo.GetComponent<SpriteRenderer>().sprite = pooSprite[3];
         }
         else if(slimeNum>=40)
         {
-            pool.GetComponent<SpriteRenderer>().sprite = pooSprite[4];
+            poo.GetComponent<SpriteRenderer>().sprite = pooSprite[4];
         }
         if (slimeNum <= 42)
         {
-            pool.GetComponent<PooCtrl>()._pooPrice = this.pooPrice;
+            poo.GetComponent<PooCtrl>()._pooPrice = this.pooPrice;
         }
         else if(slimeNum==43)
         {
-            pool.GetComponent<PooCtrl>()._pooPrice = this.pooPrice * (DataManager.Instance.BBLevel+1);
+            poo.GetComponent<PooCtrl>()._pooPrice = this.pooPrice * (DataManager.Instance.BBLevel+1);
         }
         else if (slimeNum == 44)
         {
-            pool.GetComponent<PooCtrl>()._pooPrice = this.pooPrice * (DataManager.Instance.RRLevel+ 1);
+            poo.GetComponent<PooCtrl>()._pooPrice = this.pooPrice * (DataManager.Instance.RRLevel+ 1);
         }
         else if (slimeNum == 45)
         {
-            pool.GetComponent<PooCtrl>()._pooPrice = this.pooPrice * (DataManager.Instance.GGLevel+ 1);
+            poo.GetComponent<PooCtrl>()._pooPrice = this.pooPrice * (DataManager.Instance.GGLevel+ 1);
         }
-        pool.transform.position = new Vector3(pooPosition.position.x, pooPosition.position.y, 0.0f);
-        pool.transform.rotation = pooPosition.rotation;
-        pool.SetActive(true);
+        poo.transform.position = new Vector3(pooPosition.position.x, pooPosition.position.y, 0.0f);
+        poo.transform.rotation = pooPosition.rotation;
+        poo.SetActive(true);
     }
     IEnumerator SlimeMove()
     {
@@ -354,11 +354,11 @@ public class SlimeCtrl : MonoBehaviour
             {
                 GameObject.FindGameObjectWithTag("GAMEMANAGER").GetComponent<GameManager>().SendMessage("TutorialEnd");
             }
-            evolutionParticle.transform.position = (this.transform.position + collisionTransform) / 2;
+            evolutionParticle.transform.position = (this.transform.position + collisionPosition) / 2;
             evolutionParticle.Clear();
             evolutionParticle.Play();
             SoundManager.Instance.EvolutionSound();
-            Instantiate(nextGenerationSlime, (this.transform.position + collisionTransform) / 2, this.transform.rotation);
+            Instantiate(nextGenerationSlime, (this.transform.position + collisionPosition) / 2, this.transform.rotation);
             CountSlime(false);
             CountSlime(false);
             Destroy(anotherSlime);
@@ -447,11 +447,11 @@ public class SlimeCtrl : MonoBehaviour
                     DataManager.Instance.GGLevel++;
                 }
                 UpdateSlimeLevel();
-                this.evolutionParticle.transform.position = (this.transform.position + collisionTransform) / 2;
+                this.evolutionParticle.transform.position = (this.transform.position + collisionPosition) / 2;
                 this.evolutionParticle.Clear();
                 this.evolutionParticle.Play();
                 SoundManager.Instance.EvolutionSound();
-                Instantiate(nextGenerationSlime, (this.transform.position + collisionTransform) / 2, this.transform.rotation);
+                Instantiate(nextGenerationSlime, (this.transform.position + collisionPosition) / 2, this.transform.rotation);
                 CountSlime(false);
                 CountSlime(false);
                 Destroy(anotherSlime);
@@ -471,7 +471,7 @@ public class SlimeCtrl : MonoBehaviour
         if (coll.gameObject.CompareTag("SLIME"))
         {
             slimeCollision = true;
-            collisionTransform = coll.gameObject.transform.position;
+            collisionPosition = coll.gameObject.transform.position;
             anotherSlime = coll.gameObject;
             anotherSlimeNum = coll.gameObject.GetComponent<SlimeCtrl>().slimeNum;
         }
