@@ -27,7 +27,7 @@ public class Gauge : MonoBehaviour {
 				isUp = true;
 			}
 		}
-		gaugeImage.fillAmount = (float)changeGauge / (float)maxGauge;
+		gaugeImage.fillAmount = (float)changeGauge / maxGauge;
 	}
 
 	void CancelChangeGauge(){

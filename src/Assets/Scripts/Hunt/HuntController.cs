@@ -216,7 +216,7 @@ public class HuntController : MonoBehaviour {
 		Debug.Log ("enemy damaged attribute " + attributeDamage);
 
 
-		damage = (int)Mathf.Round (playerSlimeDamage * ((float)gaugeCtrl.changeGauge / (float)gaugeCtrl.maxGauge) * attributeDamage * criticalDamage);
+		damage = (int)Mathf.Round (playerSlimeDamage * ((float)gaugeCtrl.changeGauge / gaugeCtrl.maxGauge) * attributeDamage * criticalDamage);
 		enemyCurrentSlimeHp -= damage;
 
 		enemyDamageTextGB.GetComponent<Text> ().text = "-" + damage;
@@ -366,8 +366,8 @@ public class HuntController : MonoBehaviour {
 		}
 
 
-		enemyHpBar.fillAmount = (float)enemyCurrentSlimeHp / (float)enemyMaxSlimeHp;
-		playerHpBar.fillAmount = (float)playerCurrentSlimeHp / (float)playerMaxSlimeHp;
+		enemyHpBar.fillAmount = (float)enemyCurrentSlimeHp / enemyMaxSlimeHp;
+		playerHpBar.fillAmount = (float)playerCurrentSlimeHp / playerMaxSlimeHp;
 	}
 
 	private void CheckEnemyDead() {
@@ -514,7 +514,7 @@ public class HuntController : MonoBehaviour {
 
 	/* Rest Time */
 	private void CalculateSlimeRestTime() {
-		float playerHpRatio = (float)playerCurrentSlimeHp / (float)playerMaxSlimeHp;
+		float playerHpRatio = (float)playerCurrentSlimeHp / playerMaxSlimeHp;
 		DataManager.Instance.slimeRestTime[DataManager.Instance.choicedSlimeNum] = (playerRestTime * (1f - playerHpRatio) + playerKillRestTime * (killEnemyCount + 1)) * 60f;
 	}
 		
