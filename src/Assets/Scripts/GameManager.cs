@@ -184,10 +184,10 @@ public class GameManager : MonoBehaviour {
 			RestSlimeDiamondPopUp.SetActive(true);
 			restForDiamond =  Mathf.CeilToInt(DataManager.Instance.slimeRestTime[slimeNumForRest] / 600f);
 			if(Application.systemLanguage == SystemLanguage.Korean){
-				RestSlimeDiamondText.text = string.Empty + restForDiamond+ "보석을 사용하여\n슬라임을 즉시 회복할까요?";
+				RestSlimeDiamondText.text = "" + restForDiamond+ "보석을 사용하여\n슬라임을 즉시 회복할까요?";
 			}else if (Application.systemLanguage == SystemLanguage.Japanese){
 				RestSlimeDiamondText.font = japFont;
-				RestSlimeDiamondText.text = string.Empty + restForDiamond+ "宝石を使って\nスライムをすぐに\n回復しますか？";
+				RestSlimeDiamondText.text = "" + restForDiamond+ "宝石を使って\nスライムをすぐに\n回復しますか？";
 			}else if (Application.systemLanguage == SystemLanguage.Thai){
 				RestSlimeDiamondText.font = thaiFont;
 				RestSlimeDiamondText.text = "ใช้เพชร"+restForDiamond+ "ea เพื่อชุบสไลม์ของคุณทันที ?";
@@ -445,11 +445,11 @@ public class GameManager : MonoBehaviour {
 
 
 	void UpdateText(){
-		moneyText.text = string.Empty + TranslateNumberUnit(DataManager.Instance.currentMoney);
-		diamondText.text = string.Empty + DataManager.Instance.currentDiamond;
-		blueSeedText.text = string.Empty + DataManager.Instance.currentBlueSeed;
-		redSeedText.text = string.Empty + DataManager.Instance.currentRedSeed;
-		greenSeedText.text = string.Empty + DataManager.Instance.currentGreenSeed;
+		moneyText.text = "" + TranslateNumberUnit(DataManager.Instance.currentMoney);
+		diamondText.text = "" + DataManager.Instance.currentDiamond;
+		blueSeedText.text = "" + DataManager.Instance.currentBlueSeed;
+		redSeedText.text = "" + DataManager.Instance.currentRedSeed;
+		greenSeedText.text = "" + DataManager.Instance.currentGreenSeed;
 	}
 	public void SlimeDictionaryClick(){
 		if(DataManager.Instance.tutorial || GoToHuntCtrl.openHuntSelectMenu){

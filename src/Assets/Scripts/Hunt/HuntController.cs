@@ -126,7 +126,7 @@ public class HuntController : MonoBehaviour {
 		ResetState();
 
 		if (DataManager.Instance.choicedEnemySpace == 7) {
-			rankScoreText.text = string.Empty + DataManager.Instance.rankScore;
+			rankScoreText.text = "" + DataManager.Instance.rankScore;
 			rankScoreGB.SetActive(true);
 		}
 
@@ -377,16 +377,16 @@ public class HuntController : MonoBehaviour {
 			if (DataManager.Instance.choicedEnemySpace == 7) {
 				if (killEnemyCount < 5) {
 					DataManager.Instance.rankScore += 1;
-					rankScoreText.text = string.Empty + DataManager.Instance.rankScore;
+					rankScoreText.text = "" + DataManager.Instance.rankScore;
 				} else if (killEnemyCount >= 5 && killEnemyCount < 10) {
 					DataManager.Instance.rankScore += 2;
-					rankScoreText.text = string.Empty + DataManager.Instance.rankScore;
+					rankScoreText.text = "" + DataManager.Instance.rankScore;
 				} else if (killEnemyCount >= 10 && killEnemyCount < 16) {
 					DataManager.Instance.rankScore += 4;
-					rankScoreText.text = string.Empty + DataManager.Instance.rankScore;
+					rankScoreText.text = "" + DataManager.Instance.rankScore;
 				} else if (killEnemyCount >= 16) {
 					DataManager.Instance.rankScore += 8;
-					rankScoreText.text = string.Empty + DataManager.Instance.rankScore;
+					rankScoreText.text = "" + DataManager.Instance.rankScore;
 				} 
 			}
 
