@@ -88,29 +88,26 @@ namespace UnityEngine
 			Time.deltaTime = FrameTime * Time.timeScale;
 			Time.time += Time.deltaTime;
 			// the physics steps every Time.fixedDeltaTime of game time, after FixedUpdate: a frame shorter than that may have none
-			var stepping = Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
+			var stepping = ActiveBehaviours();
 			for (; fixedTime + Time.fixedDeltaTime <= Time.time; fixedTime += Time.fixedDeltaTime)
 			{
-				foreach (var mb in stepping)
-					if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "FixedUpdate", null, false);
+				Send(stepping, "FixedUpdate");
 				Physics();
 			}
 			Mouse();
 			// what exists at the start of the frame gets its Start, then Update and LateUpdate; what is made meanwhile waits a frame
-			var behaviours = Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
+			var behaviours = ActiveBehaviours();
 			foreach (var mb in behaviours.Where(b => b.awoken && !b.started).ToList())
 			{
 				if (mb.destroyed || !mb.enabled || !mb.gameObject.activeInHierarchy) continue;
 				mb.started = true;
 				Run(mb, "Start", null, true);
 			}
-			foreach (var mb in behaviours)
-				if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "Update", null, false);
+			Send(behaviours, "Update");
 			foreach (var co in coroutines.ToList()) Resume(co);
 			coroutines.RemoveAll(c => c.done);
 			foreach (var inv in invokes.ToList()) Due(inv);
-			foreach (var mb in behaviours)
-				if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, "LateUpdate", null, false);
+			Send(behaviours, "LateUpdate");
 			keyDown = null;
 			foreach (var entry in destroyQueue.Where(e => e.Value <= Time.time).ToList())
 			{
@@ -118,6 +115,18 @@ namespace UnityEngine
 				DestroyNow(entry.Key);
 			}
 			if (pendingScene.HasValue) LoadPending();
+		}
+
+		static List<MonoBehaviour> ActiveBehaviours()
+		{
+			return Live().Where(g => g.activeInHierarchy).SelectMany(g => g.components).OfType<MonoBehaviour>().ToList();
+		}
+
+		// a per-frame message goes to the started, enabled, live behaviours of active objects
+		static void Send(List<MonoBehaviour> behaviours, string message)
+		{
+			foreach (var mb in behaviours)
+				if (mb.started && mb.enabled && !mb.destroyed && mb.gameObject.activeInHierarchy) Run(mb, message, null, false);
 		}
 
 		// ---- messages ----
